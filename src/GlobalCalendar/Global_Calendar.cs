@@ -44,6 +44,8 @@ namespace GlobalCalendar
 
         public static void Append(string str_message)
         {
+            // Before Open there is no file to write to, as when Localize.Open reports a failure.
+            if (fil_log == null) return;
             string str_ts = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             string str_buffer = new string(' ', 17);
             str_message = str_message.Replace("\n", "\n" + str_buffer);
@@ -86,6 +88,9 @@ namespace GlobalCalendar
             // Open the dialog.
             DialogResult result = MessageBox.Show(text, caption, buttons, icon, defaultButton, options);
 
+            // Before Open, Localize may not be ready to name the button, and there is no log to write to.
+            if (fil_log == null) return result;
+
             // Log the finish
             if (result == DialogResult.Abort)
             {
@@ -115,11 +120,11 @@ namespace GlobalCalendar
             {
                 file_name = Localize.Get_Strings(18)[0];
             }
-            else if (result == DialogResult.TryAgain)
+            else if (result == (DialogResult)10)  // TryAgain, missing from .NET Framework 4.8
             {
                 file_name = Localize.Get_Strings(21)[0];
             }
-            else if (result == DialogResult.Continue)
+            else if (result == (DialogResult)11)  // Continue, missing from .NET Framework 4.8
             {
                 file_name = Localize.Get_Strings(22)[0];
             }

@@ -79,9 +79,9 @@ public static class Localize
 
         try
         {
-            // The database is expected in a Localize folder built onto the startup path. A missing
+            // The database is expected in the Localize folder beside the exe. A missing
             // file is thrown as an error and reported by the catch below.
-            db = Application.StartupPath + "Localize" + "\\" + "gc_langs.db";
+            db = Path.Combine(Application.StartupPath, "Localize", "gc_langs.db");
 
             if (!File.Exists(db))
             {
@@ -139,7 +139,7 @@ public static class Localize
 
                         "Unsupported User Language",
 
-                        MessageBoxButtons.CancelTryContinue,
+                        (MessageBoxButtons)6,  // CancelTryContinue, missing from .NET Framework 4.8
                         MessageBoxIcon.Question,
                         MessageBoxDefaultButton.Button3,
                         0,
@@ -152,7 +152,7 @@ public static class Localize
                 {
                     Application.Exit();
                 }
-                else if (rs == DialogResult.Continue)
+                else if (rs == (DialogResult)11)  // Continue
                 {
                     LanguageAbbr = "en";
                 }
@@ -331,7 +331,7 @@ public static class Localize
                 str_list = ",";
             }
 
-            rs = str_long.Split(str_list);
+            rs = str_long.Split(new string[] { str_list }, StringSplitOptions.None);
         }
         catch (Exception ex)
         {
@@ -912,7 +912,7 @@ public static class Localize
     /// of columns to skip over if there are hidden columns in the 
     /// DataGridView.
     /// </summary>
-        public static void set_column_labels(ref DataGridView dgv_input, string[] str_columns, int int_hidden_columns)
+        public static void set_column_labels(ref DataGridView dgv_input, string[] str_columns, int int_hidden_columns = 0)
     {
         // Only the first Count - int_hidden_columns columns are labelled, from str_columns in
         // order. Example: 5 columns with 2 hidden labels columns 0 to 2 from str_columns[0..2].
