@@ -681,8 +681,8 @@ public static class Localize
 
                 str_return = str_return.Substring(0, p1) + str_str + str_return.Substring(p3 + 1);
                 
-                // The next search starts at p1 + 1 plus the length of the chosen text.
-                s = p1 + 1 + str_str.Length;
+                // The next search starts right after the chosen text.
+                s = p1 + str_str.Length;
             }
 
             foreach (KeyValuePair<string, string> kvp in dic_escape)

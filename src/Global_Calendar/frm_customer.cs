@@ -150,8 +150,8 @@ namespace Global_Calendar
 
         private void frm_customer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing without a save asks first; No keeps the form open.
-            if ((sender == this && DialogResult == DialogResult.Cancel) || (sender != this))
+            // Any close but a save asks first; No keeps the form open.
+            if (DialogResult != DialogResult.OK)
             {
                 DialogResult result = Localize.Dialog(303, -1, null, MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
