@@ -224,6 +224,7 @@ namespace Global_Calendar
             dgv_appts.AllowUserToAddRows = false;
             dgv_appts.AllowUserToDeleteRows = false;
             dgv_appts.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dgv_appts.RowTemplate.Height = 32;
             dataGridViewCellStyle22.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle22.BackColor = Color.Purple;
             dataGridViewCellStyle22.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -435,6 +436,7 @@ namespace Global_Calendar
             dgv_sched.AllowUserToAddRows = false;
             dgv_sched.AllowUserToDeleteRows = false;
             dgv_sched.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            dgv_sched.RowTemplate.Height = 32;
             dataGridViewCellStyle24.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle24.BackColor = Color.SeaGreen;
             dataGridViewCellStyle24.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -688,6 +690,7 @@ namespace Global_Calendar
             dgv_cons_avail.AllowUserToAddRows = false;
             dgv_cons_avail.AllowUserToDeleteRows = false;
             dgv_cons_avail.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            dgv_cons_avail.RowTemplate.Height = 32;
             dataGridViewCellStyle26.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = Color.RoyalBlue;
             dataGridViewCellStyle26.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -113,6 +113,9 @@ namespace Global_Calendar
         /// </summary>
         private void localize_controls()
         {
+            // Mono draws a tab page's controls only when the tab control's handle is made before the page's.
+            _ = tab_reports.Handle;
+
             //Localize all strings
             Text = Localize.Get_Strings(117)[0];
             // Holds the column header labels that find_appts applies to dgv_appts after binding.
