@@ -143,6 +143,10 @@ namespace Global_Calendar
         /// </summary>
         private void localize_controls(int int_appt_id)
         {
+            // Mono keeps a grid's column labels and hidden columns only when its handle is made before binding.
+            _ = dgv_customers.Handle;
+            _ = dgv_consultants.Handle;
+
             str_cust_columns = Localize.Get_String_Array(STR.cust_columns);
             str_cons_columns = Localize.Get_String_Array(STR.cons_columns);
 

@@ -113,8 +113,11 @@ namespace Global_Calendar
         /// </summary>
         private void localize_controls()
         {
-            // Mono draws a tab page's controls only when the tab control's handle is made before the page's.
+            // Mono draws a tab page's controls only when the tab control's handle is made before the page's,
+            // and keeps a grid's column labels only when the grid's handle is made before its binding.
             _ = tab_reports.Handle;
+            _ = dgv_appts.Handle;
+            _ = dgv_sched.Handle;
 
             //Localize all strings
             Text = Localize.Get_Strings(117)[0];
