@@ -49,7 +49,7 @@ if [ "$1" = "test" ]; then
     setup_database global_calendar_test
     write_registry global_calendar_test
     dotnet build tests/GlobalCalendar.Tests.csproj -v quiet -nologo
-    MONO_IOMAP=all LANG=en_US.UTF-8 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+    MONO_IOMAP=all LANG=en_US.UTF-8 TZ=America/New_York mono src/bin/Debug/net48/xunit.console.exe \
         src/bin/Debug/net48/GlobalCalendar.Tests.dll -parallel none
 else
     setup_database global_calendar
