@@ -110,6 +110,9 @@ namespace GlobalCalendar
 
                 frm_main x = new frm_main();
                 x.ShowDialog();
+
+                // Closing the main window ends the program, report windows included.
+                Application.Exit();
             }
             catch (Exception ex)
             {

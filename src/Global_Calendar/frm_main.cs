@@ -680,11 +680,11 @@ namespace Global_Calendar
 
         /// <summary>
         /// Closing the main window ends the whole application, including any report windows opened
-        /// with Show.
+        /// with Show: frm_login calls Application.Exit once this modal window has closed, because
+        /// Mono can't exit from inside the closing of a modal window.
         /// </summary>
         private void frm_main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
         }
 
         /// <summary>
