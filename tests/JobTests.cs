@@ -90,6 +90,42 @@ public class JobTests
     }
 
     [Fact]
+    public void Consultant_dialog_adds_a_consultant_and_changes_the_password()
+    {
+        frm_consultant frm_add = new(null);
+        Ui.Get<TextBox>(frm_add, "txt_username").Text = "added_consultant";
+        Ui.Get<TextBox>(frm_add, "txt_new_pass1").Text = "Winter Calendar 1";
+        Ui.Get<TextBox>(frm_add, "txt_new_pass2").Text = "Winter Calendar 1";
+        Ui.Click(frm_add, "btn_save_Click");
+        user usr = new("added_consultant");
+        Assert.Equal("", usr.login_issue("winter calendar 1"));
+        usr.log_off();
+
+        frm_consultant frm_edit = new(usr.id);
+        Ui.Get<TextBox>(frm_edit, "txt_old_pass").Text = "Winter Calendar 1";
+        Ui.Get<TextBox>(frm_edit, "txt_new_pass1").Text = "Spring Calendar 2";
+        Ui.Get<TextBox>(frm_edit, "txt_new_pass2").Text = "Spring Calendar 2";
+        Assert.True(Ui.Get<Button>(frm_edit, "btn_save").Enabled);
+        Ui.Click(frm_edit, "btn_save_Click");
+        Assert.Equal("spring calendar 2", Data.Scalar("select password from user where userId = @id", usr.id));
+        Assert.Empty(Dialogs.Taken());
+    }
+
+    [Fact]
+    public void Customers_are_deleted_with_their_address()
+    {
+        int int_cust = Data.NewCustomer("Deleted Customer");
+        int int_address = new customer(int_cust).AddressId;
+
+        Dialogs.Answer = DialogResult.Yes;
+        Assert.True(customer.Delete(new List<int> { int_cust }, true));
+        Dialogs.Answer = DialogResult.No;
+        Assert.Equal(new List<string> { "Delete customer?" }, Dialogs.Taken());
+        Assert.Equal(0L, Data.Scalar("select count(*) from customer where customerId = @id", int_cust));
+        Assert.Equal(0L, Data.Scalar("select count(*) from address where addressId = @id", int_address));
+    }
+
+    [Fact]
     public void Appointments_are_deleted_after_the_user_confirms()
     {
         int int_cust = Data.NewCustomer("Delete Customer");
@@ -142,6 +178,8 @@ public class JobTests
 
         Ui.Get<DateTimePicker>(frm, "dtp_start_date").Value = dt_start;
         Ui.Get<NumericUpDown>(frm, "nud_day_count").Value = 1;
+        CheckedListBox clb_names = Ui.Get<CheckedListBox>(frm, "clb_names_avail");
+        for (int i = 0; i < clb_names.Items.Count; i++) clb_names.SetItemChecked(i, (string)clb_names.Items[i] == "consultant");
         Ui.Call(frm, "find_avail");
         DataGridView dgv_avail = Ui.Get<DataGridView>(frm, "dgv_cons_avail");
         DataGridViewRow row_10 = dgv_avail.Rows.Cast<DataGridViewRow>().Single(row => ((DateTime)row.Cells[0].Value).Hour == 10);
