@@ -6,11 +6,12 @@ namespace Global_Calendar
 {
     public static class STR
     {
-        // Texts shared with the main window and the customer code.
+        // Texts that the main window, the reports and the customer code already show.
         public const int cms_adds = 39;
         public const int cms_edits = 40;
         public const int cms_deletes = 41;
         public const int cms_refreshes = 42;
+        public const int cms_refreshes_cons = 144;
         public const int edit = 76;
         public const int delete = 77;
         public const int no_customer = 158;
@@ -45,7 +46,6 @@ namespace Global_Calendar
         // Buttons and consultant menu items.
         public const int cancels = 262;
         public const int saves = 263;
-        public const int cms_refreshes_cons = 264;
         public const int adds = 265;
         public const int edits = 266;
 

@@ -346,8 +346,6 @@ insert into strings values
 (262, 2, 'Cerrar sin guardar', 'Canc&elar'),
 (263, 1, 'Save the appointment (Ctrl+S)', '&Save'),
 (263, 2, 'Guardar la cita (Ctrl+S)', '&Guardar'),
-(264, 1, 'Reload the consultant list', '&Refresh'),
-(264, 2, 'Volver a cargar la lista de consultores', 'Ac&tualizar'),
 (265, 1, 'Add a new consultant', '&Add'),
 (265, 2, 'Agregar un consultor nuevo', '&Agregar'),
 (266, 1, 'Change the selected consultant''s password', '&Edit Password'),
