@@ -1,6 +1,7 @@
 using GlobalCalendar;
 using Global_Calendar;
 using Global_Calendar.MySQL;
+using MySql.Data.MySqlClient;
 
 /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
 [Collection("program")]
@@ -139,5 +140,13 @@ public class RuleTests
         Assert.False(new customer(int_cust).Active);
         Assert.Equal("Past", Data.Scalar("select title from appointment where customerId = @id", int_cust));
         Assert.Equal(1L, Data.Scalar("select count(*) from appointment where customerId = @id", int_cust));
+    }
+
+    [Fact]
+    public void Reports_on_an_empty_calendar_say_so()
+    {
+        new MySqlCommand("delete from appointment", mysql.Conn).ExecuteNonQuery();
+        new frm_report();
+        Assert.Equal(new List<string> { "No appointments" }, Dialogs.Taken());
     }
 }

@@ -251,7 +251,8 @@ namespace Global_Calendar
                 MySqlCommand command = new("select min(start) as min_date, max(start) max_date from appointment;", mysql.Conn);
                 MySqlDataReader reader = command.ExecuteReader();
                 DateTime minDate, maxDate;
-                if (reader.Read())
+                // An empty table gives NULLs, which leave the pickers as they are.
+                if (reader.Read() && !reader.IsDBNull(0))
                 {
                     minDate = Convert.ToDateTime(reader["min_date"]);
                     maxDate = Convert.ToDateTime(reader["max_date"]);
