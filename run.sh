@@ -41,17 +41,18 @@ write_registry() {
 }
 
 start_mariadb
-dotnet build src/GlobalCalendar.csproj -v quiet -nologo
 
 if [ "$1" = "test" ]; then
     # The tests get a database of their own, made anew from the schema.
     mariadb -e "drop database if exists global_calendar_test"
     setup_database global_calendar_test
     write_registry global_calendar_test
+    # Builds the program too, which the test project references.
     dotnet build tests/GlobalCalendar.Tests.csproj -v quiet -nologo
     MONO_IOMAP=all LANG=en_US.UTF-8 TZ=America/New_York mono src/bin/Debug/net48/xunit.console.exe \
         src/bin/Debug/net48/GlobalCalendar.Tests.dll -parallel none
 else
+    dotnet build src/GlobalCalendar.csproj -v quiet -nologo
     setup_database global_calendar
     write_registry global_calendar
     # English unless the caller chose Spanish.
