@@ -176,16 +176,23 @@ public class JobTests
         Ui.Call(frm, "find_sched");
         Assert.Contains(Ui.Get<DataGridView>(frm, "dgv_sched").Rows.Cast<DataGridViewRow>(), row => (string)row.Cells["Title"].Value == "Report meeting");
 
+        // The availability tab's first view keeps its hour format once the grid is shown.
+        frm.Show();
+        Ui.Get<TabControl>(frm, "tab_reports").SelectedIndex = 2;
+        Application.DoEvents();
+        DataGridView dgv_avail = Ui.Get<DataGridView>(frm, "dgv_cons_avail");
+        Assert.Equal("h tt", dgv_avail.Columns[0].DefaultCellStyle.Format);
+
         Ui.Get<DateTimePicker>(frm, "dtp_start_date").Value = dt_start;
         Ui.Get<NumericUpDown>(frm, "nud_day_count").Value = 1;
         CheckedListBox clb_names = Ui.Get<CheckedListBox>(frm, "clb_names_avail");
         for (int i = 0; i < clb_names.Items.Count; i++) clb_names.SetItemChecked(i, (string)clb_names.Items[i] == "consultant");
         Ui.Call(frm, "find_avail");
-        DataGridView dgv_avail = Ui.Get<DataGridView>(frm, "dgv_cons_avail");
         DataGridViewRow row_10 = dgv_avail.Rows.Cast<DataGridViewRow>().Single(row => ((DateTime)row.Cells[0].Value).Hour == 10);
         DataGridViewRow row_12 = dgv_avail.Rows.Cast<DataGridViewRow>().Single(row => ((DateTime)row.Cells[0].Value).Hour == 12);
         Assert.Equal("None available", row_10.Cells[1].Value);
         Assert.Equal("consultant", row_12.Cells[1].Value);
         Assert.Empty(Dialogs.Taken());
+        frm.Close();
     }
 }

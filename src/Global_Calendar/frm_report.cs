@@ -118,6 +118,7 @@ namespace Global_Calendar
             _ = tab_reports.Handle;
             _ = dgv_appts.Handle;
             _ = dgv_sched.Handle;
+            _ = dgv_cons_avail.Handle;
 
             //Localize all strings
             Text = Localize.Get_Strings(117)[0];
