@@ -65,19 +65,29 @@ public class JobTests
         int int_cust = Data.NewCustomer("Appointment Dialog Customer");
         DateTime dt_start = Data.Tomorrow(14);
 
-        // Scheduled from a selected customer, as the main window's Schedule does.
-        frm_appointment frm_add = new(0, int_cust);
-        Ui.Get<TextBox>(frm_add, "txt_title").Text = "Planning";
-        Ui.Get<DateTimePicker>(frm_add, "dtp_start_date").Value = dt_start;
-        Ui.Get<DateTimePicker>(frm_add, "dtp_start_time").Value = dt_start;
-        Ui.Get<DateTimePicker>(frm_add, "dtp_end_date").Value = dt_start;
-        Ui.Get<DateTimePicker>(frm_add, "dtp_end_time").Value = dt_start.AddMinutes(90);
-        DataGridView dgv_consultants = Ui.Get<DataGridView>(frm_add, "dgv_consultants");
-        dgv_consultants.Rows.Cast<DataGridViewRow>().Single(row => (int)row.Cells["ID"].Value == Program.usr_current.id).Selected = true;
-        Assert.True(Ui.Get<Button>(frm_add, "btn_save").Enabled);
-        Ui.Click(frm_add, "btn_save_Click");
-        Assert.Equal(DialogResult.OK, frm_add.DialogResult);
+        // Earlier appointments up to the customer's ID, so that reselecting by customer ID would show.
+        while (Data.NewAppointment(int_cust, "Earlier", DateTime.Today.AddDays(-7)) < int_cust) { }
+
+        // Scheduled from the customer selected in the main window, which then selects the new appointment.
+        frm_main frm_main = new();
+        DataGridView dgv_customers = Ui.Get<DataGridView>(frm_main, "dgv_customers");
+        dgv_customers.ClearSelection();
+        dgv_customers.Rows.Cast<DataGridViewRow>().Single(row => (int)row.Cells["ID"].Value == int_cust).Selected = true;
+        Dialogs.Fill = frm_add =>
+        {
+            Ui.Get<TextBox>(frm_add, "txt_title").Text = "Planning";
+            Ui.Get<DateTimePicker>(frm_add, "dtp_start_date").Value = dt_start;
+            Ui.Get<DateTimePicker>(frm_add, "dtp_start_time").Value = dt_start;
+            Ui.Get<DateTimePicker>(frm_add, "dtp_end_date").Value = dt_start;
+            Ui.Get<DateTimePicker>(frm_add, "dtp_end_time").Value = dt_start.AddMinutes(90);
+            DataGridView dgv_consultants = Ui.Get<DataGridView>(frm_add, "dgv_consultants");
+            dgv_consultants.Rows.Cast<DataGridViewRow>().Single(row => (int)row.Cells["ID"].Value == Program.usr_current.id).Selected = true;
+            Ui.Click(frm_add, "btn_save_Click");
+        };
+        Ui.Click(frm_main, "btn_schedule_cust_Click");
+        Dialogs.Fill = null;
         int int_id = Data.Last("int_last_appt_id");
+        Assert.Equal(int_id, (int)Ui.Get<DataGridView>(frm_main, "dgv_appointments").SelectedRows.Cast<DataGridViewRow>().Single().Cells["ID"].Value);
         Assert.Equal(dt_start.ToUniversalTime(), (DateTime)Data.Scalar("select start from appointment where appointmentId = @id", int_id));
         Assert.Equal(int_cust, Convert.ToInt32(Data.Scalar("select customerId from appointment where appointmentId = @id", int_id)));
 

@@ -35,11 +35,13 @@ public class ProgramCollection : ICollectionFixture<ProgramFixture> { }
 
 /// <summary>
 /// Watches for the message boxes the program shows, on any thread, records their captions and
-/// answers them with Answer, so that no test blocks on a modal dialog.
+/// answers them with Answer, so that no test blocks on a modal dialog. Another dialog the program
+/// opens with ShowDialog is handed to Fill, and cancelled if Fill leaves it open.
 /// </summary>
 public static class Dialogs
 {
     public static DialogResult Answer = DialogResult.No;
+    public static Action<Form>? Fill;
     static readonly List<string> captions = new();
     static readonly HashSet<Form> answered = new();
 
@@ -54,6 +56,15 @@ public static class Dialogs
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
+                        Action<Form>? fill = Fill;
+                        if (fill != null && form.Modal && form.GetType().Name != "MessageBoxForm" && answered.Add(form))
+                        {
+                            form.BeginInvoke(new Action(() =>
+                            {
+                                try { fill(form); }
+                                finally { if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel; }
+                            }));
+                        }
                         if (form.GetType().Name != "MessageBoxForm" || !answered.Add(form)) continue;
                         lock (captions) captions.Add(form.Text);
                         DialogResult answer = Answer;

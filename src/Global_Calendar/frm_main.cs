@@ -747,7 +747,7 @@ namespace Global_Calendar
             }
             if (new frm_appointment(0, lst_cust_ids[0]).ShowDialog() == DialogResult.OK)
             {
-                refresh_appointments_dgv(lst_cust_ids);
+                refresh_appointments_dgv(new List<int> { GlobalCalendar.Program.int_last_appt_id });
             }
         }
         #endregion
