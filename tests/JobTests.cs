@@ -9,7 +9,7 @@ public class JobTests
     public void Consultant_logs_in_and_off()
     {
         user usr = new("CONSULTANT");
-        Assert.Equal("", usr.login_issue("GlobalCalendar"));
+        Assert.Equal("", usr.login_issue("globalcalendar"));
         Assert.True(usr.signed_on);
         Assert.Equal(1, Convert.ToInt32(Data.Scalar("select active from user where userId = @id", usr.id)));
         usr.log_off();
@@ -32,6 +32,11 @@ public class JobTests
         Assert.Equal(dt_start, (DateTime)row_appt.Cells["Start"].Value);
         Assert.Equal("Main Window Customer", row_appt.Cells["Customer"].Value);
         Assert.Equal("Customers:", Ui.Get<Label>(frm, "lbl_customers").Text);
+
+        // The S key schedules only for one selected customer; with none it does nothing.
+        dgv_customers.ClearSelection();
+        typeof(frm_main).GetMethod("dgv_customers_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, new object[] { dgv_customers, new KeyEventArgs(Keys.S) });
+        Assert.Empty(Dialogs.Taken());
     }
 
     [Fact]
@@ -108,7 +113,7 @@ public class JobTests
         Ui.Get<TextBox>(frm_add, "txt_new_pass2").Text = "Winter Calendar 1";
         Ui.Click(frm_add, "btn_save_Click");
         user usr = new("added_consultant");
-        Assert.Equal("", usr.login_issue("winter calendar 1"));
+        Assert.Equal("", usr.login_issue("Winter Calendar 1"));
         usr.log_off();
 
         frm_consultant frm_edit = new(usr.id);
@@ -117,7 +122,11 @@ public class JobTests
         Ui.Get<TextBox>(frm_edit, "txt_new_pass2").Text = "Spring Calendar 2";
         Assert.True(Ui.Get<Button>(frm_edit, "btn_save").Enabled);
         Ui.Click(frm_edit, "btn_save_Click");
-        Assert.Equal("spring calendar 2", Data.Scalar("select password from user where userId = @id", usr.id));
+        // Only a hash is stored, and the new password logs in as typed.
+        Assert.DoesNotContain("spring calendar 2", ((string)Data.Scalar("select password from user where userId = @id", usr.id)).ToLower());
+        user usr_changed = new("added_consultant");
+        Assert.Equal("", usr_changed.login_issue("Spring Calendar 2"));
+        usr_changed.log_off();
         Assert.Empty(Dialogs.Taken());
     }
 

@@ -36,6 +36,7 @@ public class RuleTests
         user usr = new("consultant");
         Assert.Equal(Localize.Get_Strings(8)[0], usr.login_issue(""));
         Assert.Equal(Localize.Get_Strings(25)[0], usr.login_issue("wrong password"));
+        Assert.Equal(Localize.Get_Strings(25)[0], usr.login_issue("GlobalCalendar"));
         Assert.False(usr.signed_on);
     }
 
@@ -132,10 +133,21 @@ public class RuleTests
         int int_cust = Data.NewCustomer("Deactivated Customer");
         Data.NewAppointment(int_cust, "Past", DateTime.Now.AddDays(-2));
         Data.NewAppointment(int_cust, "Future", Data.Tomorrow(16));
+        // An appointment whose customer row is missing, with an empty Customer cell in the main window.
+        int int_gone = Data.NewCustomer("Missing Customer");
+        Data.NewAppointment(int_gone, "No customer", Data.Tomorrow(17));
+        Data.Scalar("set foreign_key_checks = 0; delete from customer where customerId = @id; set foreign_key_checks = 1;", int_gone);
 
+        // Deactivated from the main window, which then selects the customer's remaining appointment.
+        frm_main frm = new();
+        DataGridView dgv_customers = Ui.Get<DataGridView>(frm, "dgv_customers");
+        dgv_customers.ClearSelection();
+        dgv_customers.Rows.Cast<DataGridViewRow>().Single(row => (int)row.Cells["ID"].Value == int_cust).Selected = true;
         Dialogs.Answer = DialogResult.Yes;
-        Assert.True(customer.Deactivate(new List<int> { int_cust }));
+        Ui.Click(frm, "cmi_deactivate_cust_Click");
         Dialogs.Answer = DialogResult.No;
+        Data.Scalar("delete from appointment where customerId = @id", int_gone);
+        Assert.Equal("Past", Ui.Get<DataGridView>(frm, "dgv_appointments").SelectedRows.Cast<DataGridViewRow>().Single().Cells["Title"].Value);
         Assert.Equal(new List<string> { "Deactivate customer?" }, Dialogs.Taken());
         Assert.False(new customer(int_cust).Active);
         Assert.Equal("Past", Data.Scalar("select title from appointment where customerId = @id", int_cust));

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Media;
+using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -264,6 +265,7 @@ namespace GlobalCalendar
 
                 Log.Append(Localize.Get_Strings(3)[0]);
                 mysql.Conn.Close();
+                mysql.Conn_Reminder.Close();
             }
             catch (Exception ex)
             {
@@ -346,7 +348,7 @@ namespace GlobalCalendar
                     // MySQL doesn't care about case, so the name is replaced with the stored version.
                     this.id = Convert.ToInt32(rdr["userID"]);
                     this.name = rdr["userName"].ToString();
-                    this.password = rdr["password"].ToString().ToLower();
+                    this.password = rdr["password"].ToString();
                 }
 
                 // All logins are logged.
@@ -386,7 +388,7 @@ namespace GlobalCalendar
                     return Localize.Get_Strings(8)[0];
                 }
 
-                if (try_pass.ToLower() != this.password)
+                if (hash_password(try_pass, this.password) != this.password)
                 {
                     return Localize.Get_Strings(25)[0];
                 }
@@ -568,14 +570,14 @@ namespace GlobalCalendar
                     // Here's the command to insert the user.
                     cmd = new("insert into user(userName, password, active, createDate, createdBy, lastUpdate, lastUpdateBy) values (@userName, @password, 1, utc_timestamp(), @lastUpdateBy, utc_timestamp(), @lastUpdateBy);", mysql.Conn);
                     mysql.AddParameter("@userName", str_username, MySqlDbType.VarChar, ref cmd);
-                    mysql.AddParameter("@password", str_password.ToLower(), MySqlDbType.VarChar, ref cmd);
+                    mysql.AddParameter("@password", hash_password(str_password), MySqlDbType.VarChar, ref cmd);
                 }
                 else
                 {
                     // Here's the command intended to update the user.
                     cmd = new("update user set password = @password, lastUpdate = utc_timestamp(), lastUpdateBy = @lastUpdateBy where userId = @userId;", mysql.Conn);
                     mysql.AddParameter("@userId", int_cons_id, MySqlDbType.Int32, ref cmd);
-                    mysql.AddParameter("@password", str_password.ToLower(), MySqlDbType.VarChar, ref cmd);  // Passwords are case-insensitive
+                    mysql.AddParameter("@password", hash_password(str_password), MySqlDbType.VarChar, ref cmd);  // Only a salted hash is stored
                 }
 
                 // Add in the common parameter.
@@ -626,7 +628,8 @@ namespace GlobalCalendar
 
                 MySqlCommand cmd_check_pass = new("select password from user where userId=@userId", mysql.Conn);
                 mysql.AddParameter("@userId", int_id, MySqlDbType.Int32, ref cmd_check_pass);
-                if (((string)cmd_check_pass.ExecuteScalar()).ToLower() != str_check_pass.ToLower())
+                string str_stored = (string)cmd_check_pass.ExecuteScalar();
+                if (hash_password(str_check_pass, str_stored) != str_stored)
                 {
                     return Localize.Get_Strings(208)[0];
                 }
@@ -639,6 +642,24 @@ namespace GlobalCalendar
 
             // 2024-11-03 If that fails, default to a sensible message instead of "" signifying no issues.
             return Localize.Get_Strings(28)[1];
+        }
+
+        /// <summary>
+        /// Hashes a password with PBKDF2 (SHA-256, 10,000 rounds, the least NIST asks, so that the
+        /// check on each keystroke stays quick) as "salt:hash" in base64, 49 characters that fit the
+        /// password column. The salt comes from a stored value, to compare a typed password with it,
+        /// or else is new and random.
+        /// </summary>
+        public static string hash_password(string str_password, string str_stored = "")
+        {
+            // Take the stored value's salt, or make a new one.
+            byte[] byt_salt = new byte[12];
+            if (str_stored.Contains(":")) byt_salt = Convert.FromBase64String(str_stored.Split(':')[0]);
+            else using (RandomNumberGenerator rng_salt = RandomNumberGenerator.Create()) rng_salt.GetBytes(byt_salt);
+
+            // Derive the hash and keep it behind its salt.
+            using Rfc2898DeriveBytes pbk_hash = new(str_password, byt_salt, 10000, HashAlgorithmName.SHA256);
+            return Convert.ToBase64String(byt_salt) + ":" + Convert.ToBase64String(pbk_hash.GetBytes(24));
         }
 
         /// <summary>
@@ -833,7 +854,7 @@ namespace GlobalCalendar
                         Localize.Replacements["{customer}"] = $"{row_appt["customerName"]}";
                         Localize.Replacements["{start}"] = $"{dttm_start}";
                         Localize.Replacements["{end}"] = $"{dttm_end}";
-                        SoundPlayer player = new SoundPlayer(Application.StartupPath + @"\Art\SFX\Wav\Achievement.wav");
+                        using SoundPlayer player = new SoundPlayer(Application.StartupPath + @"\Art\SFX\Wav\Achievement.wav");
 
                         // 2025-06-14 Since we're issuing this dialog, well out of reach from
                         //            Dialog() to remember warned appointment IDs, do it ourselves!

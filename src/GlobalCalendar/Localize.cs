@@ -146,11 +146,12 @@ public static class Localize
                         false
                     );
 
-                // Cancel asks the application to exit and Continue picks English. Any other
-                // result, such as Try Again, picks Spanish.
+                // Cancel asks the application to exit and ends Open as failed, so nothing more
+                // starts. Continue picks English. Any other result, such as Try Again, picks Spanish.
                 if (rs == DialogResult.Cancel)
                 {
                     Application.Exit();
+                    return false;
                 }
                 else if (rs == (DialogResult)11)  // Continue
                 {
@@ -332,6 +333,7 @@ public static class Localize
             }
 
             rs = str_long.Split(new string[] { str_list }, StringSplitOptions.None);
+            reader.Close();
         }
         catch (Exception ex)
         {

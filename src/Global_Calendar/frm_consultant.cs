@@ -171,6 +171,8 @@ namespace Global_Calendar
         {
             // This needs cons_id to have a value. In add mode set_state disables this box, so
             // typing cannot reach this handler.
+            // The new passwords are compared with the old one, so their check runs again first.
+            txt_new_pass_TextChanged(sender, e);
             str_old_password_issue = user.old_pass_issue((int)cons_id, txt_old_pass.Text);
             tsl_cons.Text = str_old_password_issue; // Always display the last problem preventing the save button
 

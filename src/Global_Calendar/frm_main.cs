@@ -273,7 +273,9 @@ namespace Global_Calendar
                     e.Handled = true;
                     break;
                 case Keys.S:
-                    cmi_schedule_cust_Click(sender, e);
+                    // The S key follows the Schedule button's one-row rule.
+                    if (dgv_customers.SelectedRows.Count == 1)
+                        cmi_schedule_cust_Click(sender, e);
                     e.Handled = true;
                     break;
                 // PageUp and PageDown call the activate and deactivate handlers directly, without
@@ -653,7 +655,8 @@ namespace Global_Calendar
                     str_name = (string)cust_row.Cells["Name"].Value;
                     foreach (DataGridViewRow appt_row in dgv_appointments.Rows)
                     {
-                        if ((string)appt_row.Cells["Customer"].Value == str_name)
+                        // An appointment whose customer row is missing holds DBNull here.
+                        if (appt_row.Cells["Customer"].Value as string == str_name)
                         {
                             // The unboxing cast needs the hidden ID cell to hold an Int32, as the
                             // appointment query returns it.
@@ -735,8 +738,7 @@ namespace Global_Calendar
         /// <summary>
         /// Schedules an appointment for the single selected customer by opening frm_appointment
         /// with 0 and that customer's ID, then reloads appointments on OK. The S key and the menu
-        /// item reach this handler without the button's one-row rule, so selecting none or several
-        /// rows throws here.
+        /// item reach this handler only with one row selected; none or several rows throw here.
         /// </summary>
         private void btn_schedule_cust_Click(object sender, EventArgs e)
         {

@@ -250,7 +250,7 @@ namespace Global_Calendar
             {
                 // One row with the earliest and latest appointment start across the whole table.
                 MySqlCommand command = new("select min(start) as min_date, max(start) max_date from appointment;", mysql.Conn);
-                MySqlDataReader reader = command.ExecuteReader();
+                using MySqlDataReader reader = command.ExecuteReader();
                 DateTime minDate, maxDate;
                 // An empty table gives NULLs, which leave the pickers as they are.
                 if (reader.Read() && !reader.IsDBNull(0))
@@ -274,7 +274,7 @@ namespace Global_Calendar
                     }
                 }
                 // Releases the connection for the next query; find_appts runs right after this in
-                // the constructor.
+                // the constructor. The using declaration releases it after an exception too.
                 reader.Close();
             }
             catch(Exception ex)

@@ -94,9 +94,9 @@ create table zipcode (
   foreign key (sid) references state (id)
 );
 
--- The first consultant; passwords are compared in lower case.
+-- The first consultant, password globalcalendar, stored as user.hash_password makes it.
 insert into user (userName, password, active, createDate, createdBy, lastUpdate, lastUpdateBy)
-values ('consultant', 'globalcalendar', 0, utc_timestamp(), 'setup', utc_timestamp(), 'setup');
+values ('consultant', 'yz0MvFhIshqlkEFy:D4qE7ZJ1xsm3sNSAmRqsnLFhOifPzow8', 0, utc_timestamp(), 'setup', utc_timestamp(), 'setup');
 
 insert into state (id, state_abbr) values
 (1, 'AL'), (2, 'AK'), (3, 'AZ'), (4, 'AR'), (5, 'CA'), (6, 'CO'), (7, 'CT'), (8, 'DE'), (9, 'DC'),
