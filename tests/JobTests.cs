@@ -35,7 +35,7 @@ public class JobTests
 
         // The S key schedules only for one selected customer; with none it does nothing.
         dgv_customers.ClearSelection();
-        typeof(frm_main).GetMethod("dgv_customers_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, new object[] { dgv_customers, new KeyEventArgs(Keys.S) });
+        Ui.Click(frm, "dgv_customers_KeyDown", new KeyEventArgs(Keys.S));
         Assert.Empty(Dialogs.Taken());
     }
 

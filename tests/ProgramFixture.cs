@@ -99,7 +99,7 @@ public static class Ui
     public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, any).GetValue(form);
 
     /// <summary>Runs an event handler, as a click or key would.</summary>
-    public static void Click(object form, string handler) => form.GetType().GetMethod(handler, any).Invoke(form, new object[] { form, EventArgs.Empty });
+    public static void Click(object form, string handler, EventArgs? e = null) => form.GetType().GetMethod(handler, any).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
 
     public static void Call(object form, string method) => form.GetType().GetMethod(method, any).Invoke(form, null);
 }
