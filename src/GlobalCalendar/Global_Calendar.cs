@@ -77,7 +77,7 @@ namespace GlobalCalendar
         public static DialogResult Dialog(string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK, MessageBoxIcon icon = MessageBoxIcon.Warning, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1, MessageBoxOptions options = 0, bool critical = false)
         {
             // Initialize the button name string.
-            string file_name = "";
+            string str_button = "";
             Log.Append($"[{caption}]\n{text}");
 
             // Change temporarily this.Icon to Errror Icon if this is critical
@@ -95,50 +95,50 @@ namespace GlobalCalendar
             // Log the finish
             if (result == DialogResult.Abort)
             {
-                file_name = Localize.Get_Strings(17)[0];
+                str_button = Localize.Get_Strings(17)[0];
             }
             else if (result == DialogResult.Cancel)
             {
-                file_name = Localize.Get_Strings(20)[0];
+                str_button = Localize.Get_Strings(20)[0];
             }
             else if (result == DialogResult.Ignore)
             {
-                file_name = Localize.Get_Strings(19)[0];
+                str_button = Localize.Get_Strings(19)[0];
             }
             else if (result == DialogResult.No)
             {
-                file_name = Localize.Get_Strings(16)[0];
+                str_button = Localize.Get_Strings(16)[0];
             }
             else if (result == DialogResult.None)
             {
-                file_name = Localize.Get_Strings(24)[0];
+                str_button = Localize.Get_Strings(24)[0];
             }
             else if (result == DialogResult.OK)
             {
-                file_name = Localize.Get_Strings(23)[0];
+                str_button = Localize.Get_Strings(23)[0];
             }
             else if (result == DialogResult.Retry)
             {
-                file_name = Localize.Get_Strings(18)[0];
+                str_button = Localize.Get_Strings(18)[0];
             }
             else if (result == (DialogResult)10)  // TryAgain, missing from .NET Framework 4.8
             {
-                file_name = Localize.Get_Strings(21)[0];
+                str_button = Localize.Get_Strings(21)[0];
             }
             else if (result == (DialogResult)11)  // Continue, missing from .NET Framework 4.8
             {
-                file_name = Localize.Get_Strings(22)[0];
+                str_button = Localize.Get_Strings(22)[0];
             }
             else if (result == DialogResult.Yes)
             {
-                file_name = Localize.Get_Strings(15)[0];
+                str_button = Localize.Get_Strings(15)[0];
             }
             else
             {
-                file_name = Localize.Get_Strings(183)[0];
+                str_button = Localize.Get_Strings(183)[0];
             }
 
-            Localize.Replacements["{str_button}"] = file_name;
+            Localize.Replacements["{str_button}"] = str_button;
             Localize.Replacements["{caption}"] = caption;
             Log.Append(Localize.Get_Strings(30, Localize.Replacements)[0]);
 
@@ -690,7 +690,7 @@ namespace GlobalCalendar
                 mysql.AddParameter("@userId", int_id, MySqlDbType.Int32, ref cmd);
 
                 // assign to a variable, Visual Studio won't have it otherwise
-                int_rows_affected = Convert.ToInt32(cmd.ExecuteNonQuery());
+                int_rows_affected = cmd.ExecuteNonQuery();
                 // Check if the query affected exactly one row.
                 if (int_rows_affected != 1)
                 {

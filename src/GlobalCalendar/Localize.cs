@@ -596,7 +596,7 @@ public static class Localize
     /// </summary>
          static string process_plurality(string str_input, int int_count)
     {
-        string str_str = "";
+        string str_substitute = "";
         string str_return = str_input;
         int s = 0;
         int p1 = -1;
@@ -622,13 +622,13 @@ public static class Localize
                 {
                     using (SHA256 sha = SHA256.Create())
                     {
-                        str_str
+                        str_substitute
                             = BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(i)));
                         
-                        str_str = str_str.Replace("-", "");
+                        str_substitute = str_substitute.Replace("-", "");
                     }
 
-                    dic_escape[i] = str_str;
+                    dic_escape[i] = str_substitute;
                 }
             }
             
@@ -679,12 +679,12 @@ public static class Localize
                     = str_return.Substring(p2 + 1, p3 - p2 - 1);
 
                 // Example: <day|days> gives day for a count of 1 and days for 0 or 3.
-                str_str = (int_count == 1) ? str_singular : str_plural;
+                str_substitute = (int_count == 1) ? str_singular : str_plural;
 
-                str_return = str_return.Substring(0, p1) + str_str + str_return.Substring(p3 + 1);
+                str_return = str_return.Substring(0, p1) + str_substitute + str_return.Substring(p3 + 1);
                 
                 // The next search starts right after the chosen text.
-                s = p1 + str_str.Length;
+                s = p1 + str_substitute.Length;
             }
 
             foreach (KeyValuePair<string, string> kvp in dic_escape)
@@ -874,20 +874,20 @@ public static class Localize
     {
         try
         {
-            string[] str_
+            string[] str_messages
                 = Get_Strings(int_message_id);
             
             // The label shows the short text, and both the label and the second control get the
             // long text as their tooltip. No count is passed, so no plural handling happens.
-            lbl_input.Text = str_[1];
-            tt_input.SetToolTip(lbl_input, str_[0]);
+            lbl_input.Text = str_messages[1];
+            tt_input.SetToolTip(lbl_input, str_messages[0]);
 
             Control ctrl_temp
                 = Control.FromHandle(ptr_control);
             
             if (ctrl_temp != null)
             {
-                tt_input.SetToolTip(ctrl_temp, str_[0]);
+                tt_input.SetToolTip(ctrl_temp, str_messages[0]);
             }
             else
             {

@@ -33,15 +33,15 @@ namespace GlobalCalendar
             try
             {
                 // Called on every keystroke. A name made only of spaces is treated as empty.
-                string usr = txt_username.Text.Trim();
-                if (usr.Length == 0)
+                string str_username = txt_username.Text.Trim();
+                if (str_username.Length == 0)
                 {
                     throw new Exception(Localize.Get_Strings(5)[0]);
                 }
 
                 // The new user is kept in Program.usr_current for the password step. An id of 0 is
                 // treated here as no match.
-                Program.usr_current = new user(usr);
+                Program.usr_current = new user(str_username);
 
                 if (Program.usr_current.id == 0)
                 {
@@ -108,8 +108,8 @@ namespace GlobalCalendar
                 // hidden.
                 Hide();
 
-                frm_main x = new frm_main();
-                x.ShowDialog();
+                frm_main dlg_main = new frm_main();
+                dlg_main.ShowDialog();
 
                 // Closing the main window ends the program, report windows included.
                 Application.Exit();
