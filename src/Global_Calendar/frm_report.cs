@@ -173,7 +173,7 @@ namespace Global_Calendar
 
             Localize.set_tsi_props(cmi_select_all, ref tt, 142);
             Localize.set_tsi_props(cmi_select_none, ref tt, 143);
-            Localize.set_tsi_props(cmi_refresh_names, ref tt, 144);
+            Localize.set_tsi_props(cmi_refresh_names, ref tt, STR.cms_refreshes_cons);
             Localize.set_tsi_props(cmi_show_all_sched, ref tt, 147);
             Localize.set_tsi_props(cmi_refresh_sched, ref tt, 148);
 
@@ -973,7 +973,7 @@ namespace Global_Calendar
                 // query.
                 DateTime dt_search_start = dt_start_date.AddMinutes(-1);
                 DateTime dt_search_end = dt_end_date.AddMinutes(1);
-                DateTime dt_appt_start, dt_appt_end, dt_appt_query_start, dt_appt_query_end, dt_order;
+                DateTime dt_appt_start, dt_appt_end, dt_slot_end, dt_minute_before_slot, dt_order;
                 List<string> all_usernames = all_user_names();
                 List<string> avail_usernames;
                 string str_query_start, str_query_end, str_time_column, str_names;
@@ -1044,16 +1044,15 @@ namespace Global_Calendar
                         // dt_order is the slot start, the picked date plus j days plus i hours, in
                         // local time.
                         dt_order = dt_order.AddHours(i);
-                        // Despite the names, dt_appt_query_start is one hour after the slot start
-                        // and dt_appt_query_end is one minute before it; together they bound the
-                        // start-time test below.
-                        dt_appt_query_start = dt_order.AddHours(1);
-                        dt_appt_query_end = dt_order.AddMinutes(-1);
+                        // The slot ends one hour after it starts; with the minute before it,
+                        // this bounds the start-time test below.
+                        dt_slot_end = dt_order.AddHours(1);
+                        dt_minute_before_slot = dt_order.AddMinutes(-1);
 
                         //Sets the avail_usernames list to either (a) all from the list box, or (2) exclusively the selected users
                         if(clb_names_avail.CheckedItems.Count == all_usernames.Count)
                         {
-                            avail_usernames = all_usernames.Select(s => s).ToList();
+                            avail_usernames = all_usernames.ToList();
                         }
                         else
                         {
@@ -1074,7 +1073,7 @@ namespace Global_Calendar
                             // before the slot and the slot's end, or if it runs across the slot
                             // start. For a 9:00 slot, 9:30–10:00 and 8:00–9:30 both count, but
                             // 8:00–9:00 does not, since its end is not after 9:00.
-                            if ((dt_appt_start > dt_appt_query_end && dt_appt_start < dt_appt_query_start) ||
+                            if ((dt_appt_start > dt_minute_before_slot && dt_appt_start < dt_slot_end) ||
                                 (dt_appt_start < dt_order && dt_appt_end > dt_order))
                             {
                                 // Removing a name that is already gone does nothing, so several
