@@ -1,6 +1,7 @@
 /*
- * Message ids of the strings database that frm_appointment looks up by name. Names that stand for
- * a text the code already uses under a numeric id take that id; the rest have ids of their own.
+ * Message ids of the strings database that the program looks up by name. Names that stand for a
+ * text shown elsewhere, such as the main window's customer buttons, take that text's id; the rest
+ * have ids of their own.
  */
 namespace Global_Calendar
 {
@@ -50,8 +51,8 @@ namespace Global_Calendar
         public const int edits = 266;
 
         // Duration texts.
-        public const int start_time_before_end_time = 267;
-        public const int date_1_earlier_date_2 = 268;
+        public const int start_date_after_end_date = 267;
+        public const int start_time_not_before_end_time = 268;
         public const int duration_error = 269;
         public const int duration = 270;
 
@@ -61,9 +62,9 @@ namespace Global_Calendar
         public const int no_consultant_selected = 273;
         public const int past_message = 274;
         public const int no_customers_found = 275;
-        public const int no_customer_selected_2 = 276;
+        public const int no_customer_to_copy = 276;
         public const int name_header = 277;
         public const int close = 278;
-        public const int no_consultant_selected_2 = 279;
+        public const int no_consultant_to_edit = 279;
     }
 }

@@ -91,13 +91,11 @@ namespace Global_Calendar
                 appt = new();
 
                 // set initial values
-#pragma warning disable CS8625
                 dtp_start_time.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 11, 0, 0, DateTimeKind.Local);
                 // Start and end both default to 11:00 on today's date. Equal times on the same day
                 // make time_valid false, so a new appointment opens with the time highlighted and
                 // save disabled until the end time is moved.
                 dtp_end_time.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 11, 0, 0, DateTimeKind.Local);
-#pragma warning restore CS8625
                 // CustomerID stays unset for -1, so the customer grid's DataBindingComplete clears
                 // the selection instead of keeping the grid's default row.
                 if (int_cust_id != -1) appt.CustomerID = int_cust_id;
@@ -121,21 +119,21 @@ namespace Global_Calendar
             // Builds one indented line per failed check. Example: with url_valid and title_valid
             // false the result is "    *" + str_key_fields[2] + "\n    *" + str_key_fields[5].
             // btn_save_Click counts the '*' characters in it to get 2.
-            string str = "";
-            if (!date_valid) str = $"    *{str_key_fields[0]}\n";
-            if (!time_valid) str += $"    *{str_key_fields[1]}\n";
-            if (!url_valid) str += $"    *{str_key_fields[2]}\n";
-            if (!customer_selected) str += $"    *{str_key_fields[3]}\n";
-            if (!consultant_selected) str += $"    *{str_key_fields[4]}\n";
-            if (!title_valid) str += $"    *{str_key_fields[5]}\n";
+            string str_issues = "";
+            if (!date_valid) str_issues = $"    *{str_key_fields[0]}\n";
+            if (!time_valid) str_issues += $"    *{str_key_fields[1]}\n";
+            if (!url_valid) str_issues += $"    *{str_key_fields[2]}\n";
+            if (!customer_selected) str_issues += $"    *{str_key_fields[3]}\n";
+            if (!consultant_selected) str_issues += $"    *{str_key_fields[4]}\n";
+            if (!title_valid) str_issues += $"    *{str_key_fields[5]}\n";
             
             // remove the last new line
-            if (str.EndsWith("\n")) str = str[..^1];
+            if (str_issues.EndsWith("\n")) str_issues = str_issues[..^1];
 
             // enable or disable the save button
-            btn_save.Enabled = (str == "");
+            btn_save.Enabled = (str_issues == "");
 
-            return str;
+            return str_issues;
         }
         /// <summary>
         /// Loads every localized caption, tooltip and menu text. The window title comes from
@@ -202,27 +200,27 @@ namespace Global_Calendar
         private void find_consultants(List<int>? lst_select_ids = null)
         {
             // Every keystroke in txt_consultant re-runs this query and rebinds the grid.
-            string str;
+            string str_query;
             string str_find = txt_consultant.Text;
             if (str_find != "")
             {
                 // find consultants based on search
                 str_find = '%' + str_find + '%';
-                str = "select userName as Name, userId as ID from user where userName like @find order by Name;";
+                str_query = "select userName as Name, userId as ID from user where userName like @find order by Name;";
             }
             else
             {
                 // find all consultants
-                str = "select userName as Name, userId as ID from user order by Name;";
+                str_query = "select userName as Name, userId as ID from user order by Name;";
             }
 
-            MySqlCommand mcd = new(str, mysql.Conn);
+            MySqlCommand cmd = new(str_query, mysql.Conn);
             DataTable result = new("consultants");
             // add the parameters only if we have them
-            if (str_find != "") mysql.AddParameter("@find", str_find, MySqlDbType.VarChar, ref mcd);
+            if (str_find != "") mysql.AddParameter("@find", str_find, MySqlDbType.VarChar, ref cmd);
             // Loads the full result into a new DataTable. Assigning it as DataSource replaces the
             // previous rows and raises DataBindingComplete.
-            result.Load(mcd.ExecuteReader());
+            result.Load(cmd.ExecuteReader());
 
             dgv_consultants.DataSource = result;
             // Column captions are reapplied after each rebind because setting DataSource
@@ -240,7 +238,7 @@ namespace Global_Calendar
         /// <param name="lst_select_ids">An optional list of IDs to select</param>
         private void find_customers(List<int>? lst_select_ids = null)
         {
-            string str;
+            string str_query;
             string str_find = txt_customer.Text;
             if (str_find != "")
             {
@@ -248,7 +246,7 @@ namespace Global_Calendar
                 str_find = '%' + str_find + '%';
                 // Left joins keep customers that lack an address, city or country row, with those
                 // columns left null. Only rows with active = 1 are ever listed, in both branches.
-                str = "select customerName as Name, phone as Phone, city as City, country as Country, " +
+                str_query = "select customerName as Name, phone as Phone, city as City, country as Country, " +
                     "customerId as ID from customer as cust left join address on cust.addressId = address.addressId " +
                     "left join city on address.cityId = city.cityId left join country " +
                     "on city.countryId = country.countryId where customerName like @find and active = 1 order by Name;";
@@ -256,17 +254,17 @@ namespace Global_Calendar
             else
             {
                 // find all customers
-                str =
+                str_query =
                     "select customerName as Name, phone as Phone, city as City, country as Country, customerId as ID from customer as cust left join address " +
                     "on cust.addressId = address.addressId left join city on address.cityId = city.cityId left join country " +
                     "on city.countryId = country.countryId where active=1 order by Name;";
             }
 
-            MySqlCommand mcd = new(str, mysql.Conn);
+            MySqlCommand cmd = new(str_query, mysql.Conn);
             DataTable result = new("Customers");
             // add the parameters only if we have them
-            if (str_find != "") mysql.AddParameter("@find", str_find, MySqlDbType.VarChar, ref mcd);
-            result.Load(mcd.ExecuteReader());
+            if (str_find != "") mysql.AddParameter("@find", str_find, MySqlDbType.VarChar, ref cmd);
+            result.Load(cmd.ExecuteReader());
 
             dgv_customers.DataSource = result;
             // The ID column is used by the save, edit and fill-in code through Cells["ID"], so it
@@ -291,7 +289,7 @@ namespace Global_Calendar
             {
                 // invalid date, issue a warning
                 tlp_date.BackColor = System.Drawing.Color.Gold;
-                txt_duration.Text = Localize.Get_Strings(STR.start_time_before_end_time)[0];
+                txt_duration.Text = Localize.Get_Strings(STR.start_date_after_end_date)[0];
                 date_valid = false;
             }
             else
@@ -308,7 +306,7 @@ namespace Global_Calendar
             {
                 // the start time isn't before the end time on the same day, issue a warning
                 tlp_time.BackColor = System.Drawing.Color.Gold;
-                txt_duration.Text = Localize.Get_Strings(STR.date_1_earlier_date_2)[0];
+                txt_duration.Text = Localize.Get_Strings(STR.start_time_not_before_end_time)[0];
                 time_valid = false;
             }
             else
@@ -375,7 +373,7 @@ namespace Global_Calendar
             {
                 // Failures are only logged, so the form stays open and the duration text keeps its
                 // last value.
-                Log.Append($"The following issue occurred while calculating the appointment's duration:{'\n'}{ex.Message}");
+                Log.Append($"The following issue occurred while calculating the appointment's duration:\n{ex.Message}");
             }
         }
         private void dtp_start_time_ValueChanged(object sender, EventArgs e)
@@ -554,7 +552,7 @@ namespace Global_Calendar
                     }
                     else if (dgv_customers.SelectedRows.Count == 0)
                     {
-                        Localize.Dialog(STR.no_customer_selected_2);
+                        Localize.Dialog(STR.no_customer_to_copy);
                         chk_use_cust_info.Checked = false;
                     }
                     else
@@ -585,7 +583,7 @@ namespace Global_Calendar
             }
             catch (Exception ex)
             {
-                Log.Append($"The following issue occurred while trying to clone the user's contact information:{'\n'}{ex.Message}");
+                Log.Append($"The following issue occurred while trying to clone the user's contact information:\n{ex.Message}");
             }
         }
 
@@ -841,7 +839,7 @@ namespace Global_Calendar
             }
             else
             {
-                Localize.Dialog(STR.no_consultant_selected_2);
+                Localize.Dialog(STR.no_consultant_to_edit);
             }
         }
         private void cms_cons_Opening(object sender, System.ComponentModel.CancelEventArgs e)

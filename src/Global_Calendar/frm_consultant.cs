@@ -87,7 +87,7 @@ namespace Global_Calendar
             // raised by another sender asks first.
             if (((sender == this) && (this.DialogResult == DialogResult.Cancel)) || (sender != this))
             { // Form is closing without a save being completed
-                DialogResult ok = Localize.Dialog(
+                DialogResult result = Localize.Dialog(
                     84, // Abort creation of consultant?
                     -1, null,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2
@@ -95,7 +95,7 @@ namespace Global_Calendar
 
                 // Setting e.Cancel keeps the form open, so answering No (the default button)
                 // leaves every typed value in place.
-                e.Cancel = (ok == DialogResult.No); // Confirm close only if Yes was pressed
+                e.Cancel = (result == DialogResult.No); // Confirm close only if Yes was pressed
                 return;
             }
         }
@@ -133,10 +133,10 @@ namespace Global_Calendar
             if (cons_id.HasValue) return;
 
             // We're adding a new consultant and we're allowed to modify the username
-            string str_temp = ((TextBox)sender).Text;
+            string str_username = ((TextBox)sender).Text;
 
             // Is there something wrong with the username now?
-            str_username_issue = user.username_issue(str_temp);
+            str_username_issue = user.username_issue(str_username);
 
             txt_username.BackColor = (str_username_issue == "") ? Color.White : Color.Gold;
             tsl_cons.Text = str_username_issue;
