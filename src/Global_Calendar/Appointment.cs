@@ -179,7 +179,7 @@ namespace Global_Calendar
                 // Let the user know that modification of zero objects are not possible.
                 if (lst_ids.Count == 0)
                 {
-                    Localize.Replacements["{action}"] = Localize.Get_Strings(77)[0];
+                    Localize.Replacements["{action}"] = Localize.Get_Strings(STR.delete)[0];
                     _ = Localize.Dialog(159, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }

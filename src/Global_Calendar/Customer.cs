@@ -249,7 +249,7 @@ namespace Global_Calendar
                 if (lst_select_ids.Count == 0)
                 {
                     Localize.Replacements["{action}"] = Localize.Get_Strings(184)[0];
-                    _ = Localize.Dialog(158, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    _ = Localize.Dialog(STR.no_customer, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
 
@@ -299,7 +299,7 @@ namespace Global_Calendar
                 if (lst_select_ids.Count == 0)
                 {
                     Localize.Replacements["{action}"] = Localize.Get_Strings(185)[0];
-                    Localize.Dialog(158, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Localize.Dialog(STR.no_customer, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 
@@ -315,10 +315,9 @@ namespace Global_Calendar
                 }
 
                 Localize.Replacements["{str_cust_names}"] = str_cust_names;
-                int intDialog = 82;
                 // The count picks the singular or plural dialog text. Button2 is the default, so
                 // pressing Enter answers No and nothing is changed.
-                if (Localize.Dialog(intDialog, lst_select_ids.Count, Localize.Replacements, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (Localize.Dialog(82, lst_select_ids.Count, Localize.Replacements, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     foreach (int ID in lst_select_ids)
                     {
@@ -351,7 +350,7 @@ namespace Global_Calendar
         private static bool Delete_Internal(List<int> lst_ids, bool bol_confirm)
         {
             string strCustomerName = "";
-            int iAddressID, iCityID, iCountryID, iObjectCount = 0, iRowsAffected = 0;
+            int iAddressID, iCityID, iCountryID, iPastAppointments = 0, iRowsAffected = 0;
             try
             {
                 // The baseline is one row in each of country, city, address and customer per ID;
@@ -362,8 +361,8 @@ namespace Global_Calendar
                 // Let the user know that modification of zero objects are not possible.
                 if ( lst_ids.Count == 0)
                 {
-                    Localize.Replacements["{action}"] = Localize.Get_Strings(77)[0];
-                    _ = Localize.Dialog(158, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Localize.Replacements["{action}"] = Localize.Get_Strings(STR.delete)[0];
+                    _ = Localize.Dialog(STR.no_customer, -1, Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
 
@@ -384,7 +383,7 @@ namespace Global_Calendar
                     // The join limits the count to customers that are still active, so an inactive
                     // customer with history never triggers the offer to deactivate.
                     mysql.AddParameter("@customerId", ID, MySqlDbType.Int32, ref cmd_aggregate);
-                    iObjectCount += Convert.ToInt32(cmd_aggregate.ExecuteScalar());
+                    iPastAppointments += Convert.ToInt32(cmd_aggregate.ExecuteScalar());
                 }
 
 
@@ -395,7 +394,7 @@ namespace Global_Calendar
                     // whole list is deactivated instead and Deactivate's result is returned;
                     // Deactivate then asks its own confirmation. If the user declines, the code
                     // falls through to the delete confirmation.
-                    if (iObjectCount != 0)
+                    if (iPastAppointments != 0)
                     {
                         if (Localize.Dialog(46, lst_ids.Count, null, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
@@ -406,8 +405,7 @@ namespace Global_Calendar
                     // The collected names fill {str_names} in the final confirmation. A No answer
                     // returns false before any row is removed.
                     Localize.Replacements["{str_names}"] = strCustomerName;
-                    int intDialog = 47;
-                    if (Localize.Dialog(intDialog, lst_ids.Count, Localize.Replacements, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    if (Localize.Dialog(47, lst_ids.Count, Localize.Replacements, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                         return false;
                 }
 

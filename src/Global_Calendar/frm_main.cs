@@ -94,29 +94,29 @@ namespace Global_Calendar
         /// </summary>
         private void localize_controls()
         {
-            str_cust_columns = GlobalCalendar.Localize.Get_String_Array(231);
+            str_cust_columns = GlobalCalendar.Localize.Get_String_Array(STR.cust_columns);
             str_appt_columns = GlobalCalendar.Localize.Get_String_Array(232);
             this.Text = GlobalCalendar.Localize.Get_Strings(43, null, -1)[0];
             // Reading dgv_customers.Handle forces the grid's window handle to exist before any
             // data is bound.
             GlobalCalendar.Localize.set_ctrl_double(ref lbl_customers, dgv_customers.Handle, ref tt, 44);
             GlobalCalendar.Localize.set_ctrl_double(ref lbl_appointments, dgv_appointments.Handle, ref tt, 45);
-            GlobalCalendar.Localize.set_ctrl_single(btn_add_cust.Handle, ref tt, 39, -1);
+            GlobalCalendar.Localize.set_ctrl_single(btn_add_cust.Handle, ref tt, STR.cms_adds, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_add_appt.Handle, ref tt, 93, -1);
-            GlobalCalendar.Localize.set_ctrl_single(btn_edit_cust.Handle, ref tt, 40, -1);
+            GlobalCalendar.Localize.set_ctrl_single(btn_edit_cust.Handle, ref tt, STR.cms_edits, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_edit_appt.Handle, ref tt, 94, -1);
-            GlobalCalendar.Localize.set_ctrl_single(btn_delete_cust.Handle, ref tt, 41, -1);
+            GlobalCalendar.Localize.set_ctrl_single(btn_delete_cust.Handle, ref tt, STR.cms_deletes, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_delete_appt.Handle, ref tt, 95, -1);
-            GlobalCalendar.Localize.set_ctrl_single(btn_refresh_cust.Handle, ref tt, 42, -1);
+            GlobalCalendar.Localize.set_ctrl_single(btn_refresh_cust.Handle, ref tt, STR.cms_refreshes, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_refresh_appt.Handle, ref tt, 98, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_reports.Handle, ref tt, 96, -1);
             GlobalCalendar.Localize.set_ctrl_single(btn_schedule_cust.Handle, ref tt, 97, -1);
             GlobalCalendar.Localize.set_tsi_props(cmi_add_appt, ref tt, 93, -1);
             GlobalCalendar.Localize.set_tsi_props(cmi_edit_appt, ref tt, 94, -1);
             GlobalCalendar.Localize.set_tsi_props(cmi_refresh_appt, ref tt, 98, -1);
-            GlobalCalendar.Localize.set_tsi_props(cmi_add_cust, ref tt, 39, -1);
-            GlobalCalendar.Localize.set_tsi_props(cmi_edit_cust, ref tt, 40, -1);
-            GlobalCalendar.Localize.set_tsi_props(cmi_refresh_cust, ref tt, 42, -1);
+            GlobalCalendar.Localize.set_tsi_props(cmi_add_cust, ref tt, STR.cms_adds, -1);
+            GlobalCalendar.Localize.set_tsi_props(cmi_edit_cust, ref tt, STR.cms_edits, -1);
+            GlobalCalendar.Localize.set_tsi_props(cmi_refresh_cust, ref tt, STR.cms_refreshes, -1);
             GlobalCalendar.Localize.set_tsi_props(cmi_schedule_cust, ref tt, 155, -1);
         }
 
@@ -168,9 +168,9 @@ namespace Global_Calendar
                     btn_delete_appt.Enabled = false;
                 }
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
-                GlobalCalendar.Program.unknown_error(x, "frm_main.refresh_appointments_dgv()");
+                GlobalCalendar.Program.unknown_error(ex, "frm_main.refresh_appointments_dgv()");
             }
         }
 
@@ -204,9 +204,9 @@ namespace Global_Calendar
                     btn_delete_cust.Enabled = false;
                 }
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
-                GlobalCalendar.Program.unknown_error(x, "frm_main.refresh_customers_dgv()");
+                GlobalCalendar.Program.unknown_error(ex, "frm_main.refresh_customers_dgv()");
             }
         }
         #endregion
@@ -258,8 +258,8 @@ namespace Global_Calendar
                     {
                         // Replacements is a shared dictionary, so {action} is overwritten just
                         // before each dialog that uses it.
-                        GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(77, null, -1)[0];
-                        GlobalCalendar.Localize.Dialog(158, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
+                        GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(STR.delete, null, -1)[0];
+                        GlobalCalendar.Localize.Dialog(STR.no_customer, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
                     }
                     else
                     {
@@ -308,8 +308,8 @@ namespace Global_Calendar
             }
             else if (dgv_customers.SelectedRows.Count == 0)
             {
-                GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(76, null, -1)[0];
-                GlobalCalendar.Localize.Dialog(158, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
+                GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(STR.edit, null, -1)[0];
+                GlobalCalendar.Localize.Dialog(STR.no_customer, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
             }
             else
             {
@@ -436,7 +436,7 @@ namespace Global_Calendar
             }
             else if (dgv_appointments.SelectedRows.Count == 0)
             {
-                GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(76, null, -1)[0];
+                GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(STR.edit, null, -1)[0];
                 GlobalCalendar.Localize.Dialog(159, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
             }
             else
@@ -491,7 +491,7 @@ namespace Global_Calendar
                 case Keys.OemMinus:
                     if (dgv_appointments.SelectedRows.Count == 0)
                     {
-                        GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(77, null, -1)[0];
+                        GlobalCalendar.Localize.Replacements["{action}"] = GlobalCalendar.Localize.Get_Strings(STR.delete, null, -1)[0];
                         GlobalCalendar.Localize.Dialog(159, -1, GlobalCalendar.Localize.Replacements, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0, false);
                     }
                     else
@@ -524,7 +524,7 @@ namespace Global_Calendar
         {
             GlobalCalendar.Localize.set_tsi_props(cmi_activate_cust, ref tt, 153, dgv_customers.SelectedRows.Count);
             GlobalCalendar.Localize.set_tsi_props(cmi_deactivate_cust, ref tt, 154, dgv_customers.SelectedRows.Count);
-            GlobalCalendar.Localize.set_tsi_props(cmi_delete_cust, ref tt, 41, dgv_customers.SelectedRows.Count);
+            GlobalCalendar.Localize.set_tsi_props(cmi_delete_cust, ref tt, STR.cms_deletes, dgv_customers.SelectedRows.Count);
             switch (dgv_customers.SelectedRows.Count)
             {
                 case 0:
@@ -715,7 +715,7 @@ namespace Global_Calendar
                 btn_edit_cust.Enabled = false;
                 btn_schedule_cust.Enabled = false;
             }
-            GlobalCalendar.Localize.set_ctrl_single(btn_delete_cust.Handle, ref tt, 41, dgv_customers.SelectedRows.Count);
+            GlobalCalendar.Localize.set_ctrl_single(btn_delete_cust.Handle, ref tt, STR.cms_deletes, dgv_customers.SelectedRows.Count);
         }
 
         /// <summary>
